@@ -123,8 +123,8 @@ namespace Obsalin
             // 
             this.Password.Location = new System.Drawing.Point(150, 67);
             this.Password.Name = "Password";
-            this.Password.Size = new System.Drawing.Size(220, 23);
             this.Password.PasswordChar = '*';
+            this.Password.Size = new System.Drawing.Size(220, 23);
             // 
             // LblOptions
             // 
@@ -289,9 +289,9 @@ namespace Obsalin
             // FilterUrls
             // 
             this.FilterUrls.Location = new System.Drawing.Point(10, 145);
+            this.FilterUrls.Multiline = true;
             this.FilterUrls.Name = "FilterUrls";
             this.FilterUrls.Size = new System.Drawing.Size(520, 190);
-            this.FilterUrls.Multiline = true;
             // 
             // FrmYalwaClSetting
             // 
