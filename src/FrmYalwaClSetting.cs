@@ -1,5 +1,6 @@
 using Obsalin; using Sunny.UI; using System; using System.Collections.Generic; using System.Linq; using System.Text; using System.Windows.Forms;
 using static Module1;
+using Mapster;
 
 namespace Obsalin
 {
@@ -85,6 +86,7 @@ namespace Obsalin
             #region "[Save]"
 
             int check_point_index = 00;
+            var saved = Session.Cfg.Adapt<AppSettings>();
             try
             {
                 Session.Cfg.PhoneFormat = PhoneFormat.Text;
@@ -128,6 +130,8 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
+                saved.Adapt(Session.Cfg);
+                DialogResult = DialogResult.None;
                 App.Debug(string.Format(SERT("", 457787415), check_point_index, ex.Message), SERT("\uF63D\uF61A\uF612\uF61B", 550958708));
             }
             #endregion [Save]

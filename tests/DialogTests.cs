@@ -97,20 +97,25 @@ public class DialogTests
     }
 
     [Fact]
-    public void OkWithAnIntervalThatIsNoNumberLogsOneLineAndKeepsWhatCameBefore()
+    public void OkWithAnIntervalThatIsNoNumberLogsOneLineSavesNothingAndStaysOpen()
     {
         var session = NewSession();
         var output = new StringWriter();
         var console = Console.Out;
         Console.SetOut(output);
+        DialogResult result;
         try
         {
-            Show(session, form =>
+            result = Show(session, form =>
             {
+                Find<TextBox>(form, "Username").Text = "ana";
                 Find<TextBox>(form, "IntervalListMax").Text = "9";
                 Find<TextBox>(form, "IntervalNextPageMin").Text = "soon";
                 Find<TextBox>(form, "IntervalDetailMax").Text = "8";
+                var closed = false;
+                form.FormClosed += (s, e) => closed = true;
                 Find<Button>(form, "btnOK").PerformClick();
+                Assert.False(closed);
             });
         }
         finally
@@ -118,7 +123,9 @@ public class DialogTests
             Console.SetOut(console);
         }
         Assert.Single(output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
-        Assert.Equal(9, session.Cfg.IntervalListMax);
+        Assert.Equal(DialogResult.Cancel, result);
+        Assert.Equal("", session.Cfg.Username);
+        Assert.Equal(5, session.Cfg.IntervalListMax);
         Assert.Equal(1, session.Cfg.IntervalNextPageMin);
         Assert.Equal(5, session.Cfg.IntervalDetailMax);
     }
