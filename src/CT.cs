@@ -15,6 +15,7 @@ public class CT : BaseConfig<CT>
     public string Password { get; set; } = "Password";
     public string IsSaveOnlyHasPhone { get; set; } = "Save only ads that have a phone number";
     public string Interval { get; set; } = "Interval";
+    public string GetList { get; set; } = "Get list";
     public string GetDetail { get; set; } = "Get detail";
     public string NextPage { get; set; } = "Next page";
     public string Seconds { get; set; } = "seconds";

@@ -173,7 +173,7 @@ namespace Obsalin
             LblOptions.Text = en.Options;
             IsSaveOnlyHasPhone.Text = en.IsSaveOnlyHasPhone;
             LblInterval.Text = en.Interval;
-            LblIntervalList.Text = en.GetDetail;
+            LblIntervalList.Text = en.GetList;
             LblIntervalNextPage.Text = en.NextPage;
             LblIntervalDetail.Text = en.GetDetail;
             LblSecond1.Text = en.Seconds;
