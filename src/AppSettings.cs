@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace Obsalin;
 
@@ -8,40 +7,40 @@ public class AppSettings
 {
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string oj;
+    private string _phoneFormat;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string ok;
+    private string _filterPhoneInitial;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string ol;
+    private string _username;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string om;
+    private string _password;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private bool oo;
+    private bool _isSaveOnlyHasPhone;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int op;
+    private int _intervalListMin;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int oq;
+    private int _intervalListMax;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int os;
+    private int _intervalNextPageMin;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int ot;
+    private int _intervalNextPageMax;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int ou;
+    private int _intervalDetailMin;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int ov;
+    private int _intervalDetailMax;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string ow;
+    private string _filterUrls;
 
     public string PhoneFormat
     {
         get
         {
-            return this.oj;
+            return this._phoneFormat;
         }
         set
         {
-            this.oj = value;
+            this._phoneFormat = value;
         }
     }
 
@@ -49,11 +48,11 @@ public class AppSettings
     {
         get
         {
-            return this.ok;
+            return this._filterPhoneInitial;
         }
         set
         {
-            this.ok = value;
+            this._filterPhoneInitial = value;
         }
     }
 
@@ -61,11 +60,11 @@ public class AppSettings
     {
         get
         {
-            return this.ol;
+            return this._username;
         }
         set
         {
-            this.ol = value;
+            this._username = value;
         }
     }
 
@@ -73,11 +72,11 @@ public class AppSettings
     {
         get
         {
-            return this.om;
+            return this._password;
         }
         set
         {
-            this.om = value;
+            this._password = value;
         }
     }
 
@@ -85,11 +84,11 @@ public class AppSettings
     {
         get
         {
-            return this.oo;
+            return this._isSaveOnlyHasPhone;
         }
         set
         {
-            this.oo = value;
+            this._isSaveOnlyHasPhone = value;
         }
     }
 
@@ -97,11 +96,11 @@ public class AppSettings
     {
 		get
 		{
-			return this.op;
+			return this._intervalListMin;
 		}
 		set
 		{
-			this.op = value;
+			this._intervalListMin = value;
 		}
 	}
 
@@ -109,11 +108,11 @@ public class AppSettings
     {
 		get
 		{
-			return this.oq;
+			return this._intervalListMax;
 		}
 		set
 		{
-			this.oq = value;
+			this._intervalListMax = value;
 		}
 	}
 
@@ -121,11 +120,11 @@ public class AppSettings
     {
 		get
 		{
-			return this.os;
+			return this._intervalNextPageMin;
 		}
 		set
 		{
-			this.os = value;
+			this._intervalNextPageMin = value;
 		}
 	}
 
@@ -133,11 +132,11 @@ public class AppSettings
     {
 		get
 		{
-			return this.ot;
+			return this._intervalNextPageMax;
 		}
 		set
 		{
-			this.ot = value;
+			this._intervalNextPageMax = value;
 		}
 	}
 
@@ -145,11 +144,11 @@ public class AppSettings
     {
 		get
 		{
-			return this.ou;
+			return this._intervalDetailMin;
 		}
 		set
 		{
-			this.ou = value;
+			this._intervalDetailMin = value;
 		}
 	}
 
@@ -157,11 +156,11 @@ public class AppSettings
     {
 		get
 		{
-			return this.ov;
+			return this._intervalDetailMax;
 		}
 		set
 		{
-			this.ov = value;
+			this._intervalDetailMax = value;
 		}
 	}
 
@@ -169,11 +168,11 @@ public class AppSettings
     {
         get
         {
-            return this.ow;
+            return this._filterUrls;
         }
         set
         {
-            this.ow = value;
+            this._filterUrls = value;
         }
     }
 
@@ -181,10 +180,8 @@ public class AppSettings
     {
         this.Username = "";
         this.Password = "";
-        string text = "";
-        this.PhoneFormat = Module1.SERT(text, 634169879);
-        string text2 = "마";
-        this.FilterPhoneInitial = Module1.SERT(text2, 364952063);
+        this.PhoneFormat = Module1.SERT("", 634169879);
+        this.FilterPhoneInitial = Module1.SERT("마", 364952063);
         this.IsSaveOnlyHasPhone = false;
         this.IntervalListMin = 1;
         this.IntervalListMax = 5;
@@ -192,7 +189,6 @@ public class AppSettings
         this.IntervalNextPageMax = 5;
         this.IntervalDetailMin = 1;
         this.IntervalDetailMax = 5;
-        string text3 = "⁕⁖⁚’⁙⁅‚⁓⁖⁃⁖’⁙⁒⁃⁋⁔⁅⁞⁃⁒⁘’⁔⁘⁚⁋⁓⁘⁂⁕⁛⁒⁔⁛⁞⁔⁜’⁙⁒⁃⁋⁑⁖⁔⁒⁕⁘⁘⁜’⁙⁒⁃⁋⁑⁔⁐‚⁖⁇⁞’⁒⁏⁇⁘⁙⁒⁖’⁔⁘⁚⁋⁐⁘⁘⁐⁛⁒‚⁖⁙⁖⁛⁎⁃⁞⁔⁄’⁔⁘⁚⁋⁐⁘⁘⁐⁛⁒⁖⁓⁄⁒⁅⁁⁞⁔⁒⁄’⁔⁘⁚⁋⁐⁘⁘⁐⁛⁒⁄⁎⁙⁓⁞⁔⁖⁃⁞⁘⁙’⁔⁘⁚⁋⁐⁘⁘⁐⁛⁒⁂⁄⁒⁅⁔⁘⁙⁃⁒⁙⁃’⁔⁘⁚⁋⁐⁄⁃⁖⁃⁞⁔’⁔⁘⁚⁋⁚⁐⁞⁓’⁔⁘⁚⁋⁃⁞⁜⁃⁘⁜’⁔⁘⁚⁋⁃⁅⁖⁔⁜⁞⁙⁐’\u206E⁖⁛⁀⁖⁴⁛‚⁄⁃’⁔⁘⁚⁋⁀⁍⁅⁜⁃’⁔⁘⁚";
-        this.FilterUrls = Module1.SERT(text3, 403316791);
+        this.FilterUrls = Module1.SERT("⁕⁖⁚’⁙⁅‚⁓⁖⁃⁖’⁙⁒⁃⁋⁔⁅⁞⁃⁒⁘’⁔⁘⁚⁋⁓⁘⁂⁕⁛⁒⁔⁛⁞⁔⁜’⁙⁒⁃⁋⁑⁖⁔⁒⁕⁘⁘⁜’⁙⁒⁃⁋⁑⁔⁐‚⁖⁇⁞’⁒⁏⁇⁘⁙⁒⁖’⁔⁘⁚⁋⁐⁘⁘⁐⁛⁒‚⁖⁙⁖⁛⁎⁃⁞⁔⁄’⁔⁘⁚⁋⁐⁘⁘⁐⁛⁒⁖⁓⁄⁒⁅⁁⁞⁔⁒⁄’⁔⁘⁚⁋⁐⁘⁘⁐⁛⁒⁄⁎⁙⁓⁞⁔⁖⁃⁞⁘⁙’⁔⁘⁚⁋⁐⁘⁘⁐⁛⁒⁂⁄⁒⁅⁔⁘⁙⁃⁒⁙⁃’⁔⁘⁚⁋⁐⁄⁃⁖⁃⁞⁔’⁔⁘⁚⁋⁚⁐⁞⁓’⁔⁘⁚⁋⁃⁞⁜⁃⁘⁜’⁔⁘⁚⁋⁃⁅⁖⁔⁜⁞⁙⁐’\u206E⁖⁛⁀⁖⁴⁛‚⁄⁃’⁔⁘⁚⁋⁀⁍⁅⁜⁃’⁔⁘⁚", 403316791);
     }
 }

@@ -7,17 +7,17 @@ public class OlxUser
 {
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private OlxUserData ox;
+    private OlxUserData _data;
 
     public OlxUserData data
     {
         get
         {
-            return this.ox;
+            return this._data;
         }
         set
         {
-            this.ox = value;
+            this._data = value;
         }
 
     }

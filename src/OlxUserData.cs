@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace Obsalin;
 
@@ -8,45 +7,45 @@ public class OlxUserData
 {
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string oy;
+    private string _about;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private bool oz;
+    private bool _anonymous;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private bool pa;
+    private bool _hasPhone;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int pb;
+    private int _id;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private OlxUserImages[] pc;
+    private OlxUserImages[] _images;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private bool pd;
+    private bool _isBanned;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private bool pe;
+    private bool _isBusiness;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private bool pf;
+    private bool _isPhoneVisible;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string pg;
+    private string _lang;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private object ph;
+    private object _locations;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string pi;
+    private string _name;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private bool pj;
+    private bool _nameProvided;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string pk;
+    private string _phone;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private OlxShowroomAddress pl;
+    private OlxShowroomAddress _showroomAddress;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string pm;
+    private string _verificationStatus;
 
     public string about
     {
         get
         {
-            return this.oy;
+            return this._about;
         }
         set
         {
-            this.oy = value;
+            this._about = value;
         }
 
     }
@@ -55,11 +54,11 @@ public class OlxUserData
     {
         get
         {
-            return this.oz;
+            return this._anonymous;
         }
         set
         {
-            this.oz = value;
+            this._anonymous = value;
         }
 
     }
@@ -68,11 +67,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pa;
+            return this._hasPhone;
         }
         set
         {
-            this.pa = value;
+            this._hasPhone = value;
         }
 
     }
@@ -81,11 +80,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pb;
+            return this._id;
         }
         set
         {
-            this.pb = value;
+            this._id = value;
         }
 
     }
@@ -94,11 +93,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pc;
+            return this._images;
         }
         set
         {
-            this.pc = value;
+            this._images = value;
         }
 
     }
@@ -107,11 +106,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pd;
+            return this._isBanned;
         }
         set
         {
-            this.pd = value;
+            this._isBanned = value;
         }
 
     }
@@ -120,11 +119,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pe;
+            return this._isBusiness;
         }
         set
         {
-            this.pe = value;
+            this._isBusiness = value;
         }
 
     }
@@ -133,11 +132,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pf;
+            return this._isPhoneVisible;
         }
         set
         {
-            this.pf = value;
+            this._isPhoneVisible = value;
         }
 
     }
@@ -146,11 +145,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pg;
+            return this._lang;
         }
         set
         {
-            this.pg = value;
+            this._lang = value;
         }
 
     }
@@ -159,11 +158,11 @@ public class OlxUserData
     {
         get
         {
-            return this.ph;
+            return this._locations;
         }
         set
         {
-            this.ph = value;
+            this._locations = value;
         }
 
     }
@@ -172,11 +171,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pi;
+            return this._name;
         }
         set
         {
-            this.pi = value;
+            this._name = value;
         }
 
     }
@@ -185,11 +184,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pj;
+            return this._nameProvided;
         }
         set
         {
-            this.pj = value;
+            this._nameProvided = value;
         }
 
     }
@@ -198,11 +197,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pk;
+            return this._phone;
         }
         set
         {
-            this.pk = value;
+            this._phone = value;
         }
 
     }
@@ -211,11 +210,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pl;
+            return this._showroomAddress;
         }
         set
         {
-            this.pl = value;
+            this._showroomAddress = value;
         }
 
     }
@@ -224,11 +223,11 @@ public class OlxUserData
     {
         get
         {
-            return this.pm;
+            return this._verificationStatus;
         }
         set
         {
-            this.pm = value;
+            this._verificationStatus = value;
         }
 
     }
