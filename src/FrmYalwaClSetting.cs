@@ -7,7 +7,7 @@ namespace Obsalin
     public partial class FrmYalwaClSetting : UIEditForm
     {
         AppSession Session;
-        bool SdhInit = false;
+        bool IsLoaded = false;
 
         private System.ComponentModel.IContainer components = null;
         private UITabControl Tab1;
@@ -59,14 +59,14 @@ namespace Obsalin
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
             Session.Cfg.PhoneFormat = PhoneFormat.Text;
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsLoaded) SetFilterPhoneInitial();
         }
 
         private void FrmYalwaClSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
 
-            SdhInit = true;
+            IsLoaded = true;
             SetFilterPhoneInitial();
         }
 
@@ -139,7 +139,7 @@ namespace Obsalin
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsLoaded) SetFilterPhoneInitial();
         }
 
         public void SetCfg(AppSettings cfg)
@@ -185,7 +185,7 @@ namespace Obsalin
 
         public void SetFilterPhoneInitial()
         {
-            var sdh = SERT("朜朝", 431347613);
+            var info = SERT("朜朝", 431347613);
 
             try
             {
@@ -193,16 +193,16 @@ namespace Obsalin
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    var sdh_startswith = StringHelper.GetBetween(PhoneFormat.Text, SERT("걽", 1174711381), SERT("\u0010", 532283449));
+                    var prefix = StringHelper.GetBetween(PhoneFormat.Text, SERT("걽", 1174711381), SERT("\u0010", 532283449));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         var values = FilterPhoneInitial.Text.Split(SERT("溅", 2013228734), StringSplitOptions.None);
                         var list = new List<string>();
                         foreach (var item in values)
                         {
-                            list.Add(sdh_startswith + item + SERT("녛녛", 752988451));
+                            list.Add(prefix + item + SERT("녛녛", 752988451));
                         }
-                        sdh = string.Join(SERT("滜滐", 1599696624), list);
+                        info = string.Join(SERT("滜滐", 1599696624), list);
                     }
                 }
             }
@@ -211,7 +211,7 @@ namespace Obsalin
                 App.Debug(SERT("朸", 784183322) + ex.Message, SERT("矎矹矹矤矹", 2117433227));
             }
 
-            FilterPhoneInitialInfo.Text = sdh + SERT("阹阷", 669226519) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = info + SERT("阹阷", 669226519) + CT.Current.PhoneInitial;
         }
 
         protected override void Dispose(bool disposing)
